@@ -1,0 +1,57 @@
+using UnityEngine;
+
+public class GameSceneManagerTest : MonoBehaviour
+{
+
+    public GameSceneManager manager;
+
+    public DataManager data;
+
+    public Character charater;
+    private float speed = 1;
+    private void Start()
+    {
+        this.Init();
+    }
+    private void Init()
+    {
+        UnitControlManager.Instance.MainCharacter = this.charater ;
+        this.manager.stageManager.Init();
+        this.manager.soundManager.InstanceInit();
+        this.manager.gameSound.Init();
+    }
+    void OnGUI()
+    {
+        if (GUILayout.Button ("Start")) {
+            GameStart();
+        }
+        if (GUILayout.Button ("ReMove")) {
+            Clear();
+        }
+        if (GUILayout.Button ("Slow")) {
+            // The check runs before subtracting, so speed stops at zero: from 1, two clicks give
+            // 0.5 then 0, which freezes game time.
+            if(speed<=0)return;
+            speed-=0.5f;
+            Time.timeScale = speed;
+        }
+        if (GUILayout.Button ("Fast")) {
+            speed+=0.5f;
+            Time.timeScale = speed;
+        }
+    }
+
+    void GameStart()
+    {
+        this.manager.stageManager.PlayStage();
+        this.manager.stageManager.PlayBackground();
+    }
+    void Clear()
+    {
+        // Reloads the current scene, so this component starts over with speed back at 1.
+        Application.LoadLevel(Application.loadedLevel);
+    }
+    void Create()
+    {
+    }
+}

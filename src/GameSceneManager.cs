@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class GameSceneManager : MonoBehaviour
+{
+    public StageManager stageManager;
+    public SoundManager soundManager;
+    public GameSound gameSound;
+}

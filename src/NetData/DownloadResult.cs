@@ -1,0 +1,6 @@
+namespace NetData
+{
+    public enum DownloadResult
+    {
+    }
+}

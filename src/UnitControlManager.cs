@@ -1,0 +1,6 @@
+public class UnitControlManager
+{
+    public static UnitControlManager Instance = new UnitControlManager();
+
+    public Character MainCharacter;
+}

@@ -1,0 +1,37 @@
+// Stands in for the Unity player and the test scene's file (scenes are not written).
+using System;
+using UnityEngine;
+
+public static class Player
+{
+    public static GameSceneManagerTest scene;
+
+    public static void LoadScene()
+    {
+        GameObject gameObject = new GameObject();
+        GameSceneManager manager = gameObject.AddComponent<GameSceneManager>();
+        manager.stageManager = gameObject.AddComponent<StageManager>();
+        manager.soundManager = gameObject.AddComponent<SoundManager>();
+        manager.gameSound = gameObject.AddComponent<GameSound>();
+        scene = gameObject.AddComponent<GameSceneManagerTest>();
+        scene.manager = manager;
+        scene.charater = new GameObject().AddComponent<Character>();
+        gameObject.SendMessage("Start");
+    }
+
+    public static void Click(string button)
+    {
+        GUILayout.clicked = button;
+        scene.gameObject.SendMessage("OnGUI");
+    }
+
+    public static void Main()
+    {
+        Application.LoadLevel(0);
+        for (string line; (line = Console.ReadLine()) != null;)
+        {
+            Click(line);
+            Console.WriteLine(line + ": timeScale " + Time.timeScale + ", stage " + scene.manager.stageManager.isPlaying + ", background " + scene.manager.stageManager.isBackgroundPlaying);
+        }
+    }
+}

@@ -8,15 +8,15 @@ public static class Player
 
     public static void LoadScene()
     {
-        GameObject gameObject = new GameObject();
-        GameSceneManager manager = gameObject.AddComponent<GameSceneManager>();
-        manager.stageManager = gameObject.AddComponent<StageManager>();
-        manager.soundManager = gameObject.AddComponent<SoundManager>();
-        manager.gameSound = gameObject.AddComponent<GameSound>();
-        scene = gameObject.AddComponent<GameSceneManagerTest>();
+        GameObject root = new GameObject();
+        GameSceneManager manager = root.AddComponent<GameSceneManager>();
+        manager.stageManager = root.AddComponent<StageManager>();
+        manager.soundManager = root.AddComponent<SoundManager>();
+        manager.gameSound = root.AddComponent<GameSound>();
+        scene = root.AddComponent<GameSceneManagerTest>();
         scene.manager = manager;
         scene.charater = new GameObject().AddComponent<Character>();
-        gameObject.SendMessage("Start");
+        root.SendMessage("Start");
     }
 
     public static void Click(string button)
@@ -31,7 +31,7 @@ public static class Player
         for (string line; (line = Console.ReadLine()) != null;)
         {
             Click(line);
-            Console.WriteLine(line + ": timeScale " + Time.timeScale + ", stage " + scene.manager.stageManager.isPlaying + ", background " + scene.manager.stageManager.isBackgroundPlaying);
+            Console.WriteLine($"{line}: timeScale {Time.timeScale}, stage {scene.manager.stageManager.isPlaying}, background {scene.manager.stageManager.isBackgroundPlaying}");
         }
     }
 }

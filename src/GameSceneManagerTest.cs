@@ -29,9 +29,7 @@ public class GameSceneManagerTest : MonoBehaviour
             Clear();
         }
         if (GUILayout.Button ("Slow")) {
-            // The check runs before subtracting, so speed stops at zero: from 1, two clicks give
-            // 0.5 then 0, which freezes game time.
-            if(speed<=0)return;
+            if(speed<=0.5f)return;
             speed-=0.5f;
             Time.timeScale = speed;
         }
@@ -48,7 +46,8 @@ public class GameSceneManagerTest : MonoBehaviour
     }
     void Clear()
     {
-        // Reloads the current scene, so this component starts over with speed back at 1.
+        // Reloads the current scene at normal speed, so this component starts over with speed back at 1.
+        Time.timeScale = 1;
         Application.LoadLevel(Application.loadedLevel);
     }
     void Create()

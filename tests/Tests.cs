@@ -15,8 +15,14 @@ public class GameTests
         Assert.Same(scene.manager.soundManager, scene.manager.gameSound.soundManager);
         Player.Click("Start");
         Assert.True(scene.manager.stageManager.isPlaying && scene.manager.stageManager.isBackgroundPlaying);
+        Player.Click("Slow");
+        Player.Click("Slow");
+        Assert.Equal(0.5f, Time.timeScale);
         Player.Click("ReMove");
         Assert.NotSame(scene, Player.scene);
+        Assert.Equal(1, Time.timeScale);
+        Player.Click("Fast");
+        Assert.Equal(1.5f, Time.timeScale);
     }
 
     [Fact]
@@ -34,8 +40,7 @@ public class GameTests
     [Fact]
     public void WaitPacketDecodesTheResponse()
     {
-        WaitPacket packet = new WaitPacket();
-        packet.opt = OptCode.gsi;
+        WaitPacket packet = new WaitPacket { opt = OptCode.gsi };
         packet.DeserializePacket("3i3ln4hjlLpJqf5SlT5Pew==");
         packet.DeserializePacket("");
         Assert.IsType<QueryRankListS_C>(packet.iData);
